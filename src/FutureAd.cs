@@ -17,8 +17,7 @@ public class FutureAd : MonoBehaviour
 
 	public void Awake()
 	{
-		WWW wWW = new WWW("http://www.ads.example/adandroid.txt");
-		StartCoroutine(WaitForLink(wWW));
+		StartCoroutine(WaitForLink(new WWW("http://www.ads.example/adandroid.txt")));
 	}
 
 	private IEnumerator WaitForLink(WWW www)
@@ -29,8 +28,7 @@ public class FutureAd : MonoBehaviour
 			string[] array = www.text.Split(',');
 			variabila = array[0];
 			link_app = array[1];
-			WWW wWW = new WWW("http://www.ads.example/adandroid.png");
-			StartCoroutine(WaitForTexture(wWW));
+			StartCoroutine(WaitForTexture(new WWW("http://www.ads.example/adandroid.png")));
 		}
 	}
 
