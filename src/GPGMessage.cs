@@ -11,16 +11,14 @@ public class GPGMessage
 
 	public byte[] Serialize()
 	{
-		byte[] array;
 		using (MemoryStream memoryStream = new MemoryStream())
 		{
 			using (BinaryWriter binaryWriter = new BinaryWriter(memoryStream))
 			{
 				binaryWriter.Write(this.msg_id);
 			}
-			array = memoryStream.ToArray();
+			return memoryStream.ToArray();
 		}
-		return array;
 	}
 
 	public static InitMessage Deserialize(byte[] data)
