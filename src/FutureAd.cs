@@ -2,7 +2,6 @@ using System.Collections;
 using UnityEngine;
 
 public class FutureAd : MonoBehaviour
-
 {
 	public Texture2D textura;
 
